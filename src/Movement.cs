@@ -13,8 +13,8 @@ public class Movement : MonoBehaviour {
 		if (Input.GetMouseButton(0)) {
 			var screenPoint = Input.mousePosition;
 			// ScreenToWorldPoint reads z as the distance in front of the camera; the camera's
-			// height is used here.
-			screenPoint.z = Camera.main.transform.position.y;
+			// distance to z = 0 is used.
+			screenPoint.z = -Camera.main.transform.position.z;
 
 			var worldPoint = Camera.main.ScreenToWorldPoint(screenPoint);
 			worldPoint.z = 0;
